@@ -2058,10 +2058,10 @@ public class Form1 : System.Windows.Forms.Form
 					Y = Y + 50;
 					oString = "Geschäftswert: ";
 					oGraphics.DrawString(oString, oFont, oBrush, lwert, Y);
-					// The raw text is parsed here without the dot-to-comma replacement used on
-					// screen. Any parse error jumps to the empty catch, and the page keeps only
-					// what was drawn before it.
-					double dblwert = Double.Parse(Geschäftswert.Text);
+					// The text is parsed with the same dot-to-comma replacement used on screen.
+					// Any parse error jumps to the empty catch, and the page keeps only what was
+					// drawn before it.
+					double dblwert = Double.Parse(Geschäftswert.Text.Replace('.',','));
 					oString = string.Format("{0:c}",dblwert);
 					oSize = oGraphics.MeasureString(oString, oFont);
 					oFloat = pagewidth - oSize.Width;
@@ -2114,7 +2114,7 @@ public class Form1 : System.Windows.Forms.Form
 
 					oString = "Streitwert: ";
 					oGraphics.DrawString(oString, oFont, oBrush, lwert, Y);
-					dblwert = Double.Parse(StreitGKB.Text);
+					dblwert = Double.Parse(StreitGKB.Text.Replace('.',','));
 					oString = string.Format("{0:c}",dblwert);
 					oSize = oGraphics.MeasureString(oString, oFont);
 					oFloat = pagewidth - oSize.Width;
@@ -2167,7 +2167,7 @@ public class Form1 : System.Windows.Forms.Form
 					Y = Y + 50;
 					oString = "Gegenstandswert: ";
 					oGraphics.DrawString(oString, oFont, oBrush, lwert, Y);
-					dblwert = Double.Parse(GegWertRVG13.Text);
+					dblwert = Double.Parse(GegWertRVG13.Text.Replace('.',','));
 					oString = string.Format("{0:c}",dblwert);
 					oSize = oGraphics.MeasureString(oString, oFont);
 					oFloat = pagewidth - oSize.Width;
@@ -2225,7 +2225,7 @@ public class Form1 : System.Windows.Forms.Form
 					Y = Y + 50;
 					oString = "Gegenstandswert: ";
 					oGraphics.DrawString(oString, oFont, oBrush, lwert, Y);
-					dblwert = Double.Parse(GegWertRVG49.Text);
+					dblwert = Double.Parse(GegWertRVG49.Text.Replace('.',','));
 					oString = string.Format("{0:c}",dblwert);
 					oSize = oGraphics.MeasureString(oString, oFont);
 					oFloat = pagewidth - oSize.Width;
@@ -2286,7 +2286,7 @@ public class Form1 : System.Windows.Forms.Form
 					Y = Y + 50;
 					oString = "Streitwert: ";
 					oGraphics.DrawString(oString, oFont, oBrush, lwert, Y);
-					dblwert = Double.Parse(StreitBRAGO.Text);
+					dblwert = Double.Parse(StreitBRAGO.Text.Replace('.',','));
 					oString = string.Format("{0:c}",dblwert);
 					oSize = oGraphics.MeasureString(oString, oFont);
 					oFloat = pagewidth - oSize.Width;
