@@ -9,10 +9,10 @@ done
 if [ -n "$need" ]; then
 	apt-get update && DEBIAN_FRONTEND=noninteractive apt-get install -y $need || return 1
 fi
-if ! pgrep -x cupsd >/dev/null; then
-	cupsd >/dev/null 2>&1 || return 1
-	CUPSD_PID=$(pgrep -x cupsd)
-	for i in $(seq 50); do lpstat -r >/dev/null 2>&1 && break; sleep 0.2; done
+if ! LC_ALL=C lpstat -r 2>/dev/null | grep -q "is running"; then
+	cupsd -f >/dev/null 2>&1 &
+	CUPSD_PID=$!
+	for i in $(seq 50); do LC_ALL=C lpstat -r 2>/dev/null | grep -q "is running" && break; sleep 0.2; done
 fi
 lpstat -p PDF >/dev/null 2>&1 || lpadmin -p PDF -v cups-pdf:/ -E -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd || return 1
 lpadmin -d PDF
