@@ -11,7 +11,7 @@ if [ -z "$DISPLAY" ]; then
 	export DISPLAY=:$n
 	sleep 2
 fi
-LANG=de_DE.UTF-8 dotnet test tests
+LANG=de_DE.UTF-8 DOTNET_CLI_UI_LANGUAGE=en dotnet test tests
 rc=$?
 [ -n "$XVFB_PID" ] && kill $XVFB_PID
 [ -n "$CUPSD_PID" ] && kill $CUPSD_PID
