@@ -143,7 +143,7 @@ public class Form1 : System.Windows.Forms.Form
 	}
 	protected override void Dispose( bool disposing )
 	{
-		base.Dispose( true );
+		base.Dispose( disposing );
 		if(disposing && components != null)
 		{
 			components.Dispose();
@@ -241,6 +241,8 @@ public class Form1 : System.Windows.Forms.Form
 			dlg.UseAntiAlias = true;
 			dlg.Document = doc;
 			dlg.ShowDialog();
+			dlg.Dispose();
+			doc.Dispose();
 		}
 	}
 
@@ -2342,6 +2344,7 @@ public class Form1 : System.Windows.Forms.Form
 			Y = Y + 50;
 			oGraphics.DrawString(strDate, oFont, oBrush, lwert, Y);
 			oFont.Dispose();
+			oFont3.Dispose();
 			
 
 			// Everything fits on one page, so no further pages are requested.

@@ -27,7 +27,7 @@ public class FormReg : Form
 	//Form overrides dispose to clean up the component list.
 	protected override void Dispose(bool disposing)
 	{
-		base.Dispose(true);
+		base.Dispose(disposing);
 		if (disposing)
 		{
 			if (components != null)

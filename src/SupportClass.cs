@@ -284,12 +284,12 @@ public class SupportClass
 
         public object Clone()
         {
-            return this;
+            return MemberwiseClone();
         }
 
         public override bool Equals(object textNumberObject)
         {
-            return Object.Equals(this, textNumberObject);
+            return Object.ReferenceEquals(this, textNumberObject);
         }
 
         //Method to format a double number into a string
@@ -325,10 +325,10 @@ public class SupportClass
                     currentFormat = "c";
                     break;
                 case (int)formatTypes.General:
-                    currentFormat = "n" + numberFormat.NumberDecimalDigits;
+                    currentFormat = "n";
                     break;
                 case (int)formatTypes.Number:
-                    currentFormat = "n" + numberFormat.NumberDecimalDigits;
+                    currentFormat = "n";
                     break;
                 case (int)formatTypes.Percent:
                     currentFormat = "p";

@@ -231,6 +231,17 @@ public class JobTests : IDisposable
 		Assert.Equal(Page(), dot);
 	}
 
+	[Fact]
+	public void A_number_format_shows_its_fraction_digits_and_its_clone_is_a_copy()
+	{
+		var n = SupportClass.TextNumberFormat.getTextNumberInstance(new System.Globalization.CultureInfo("de-DE"));
+		Assert.Equal("1.234,500", n.FormatDouble(1234.5));
+		var c = (SupportClass.TextNumberFormat) n.Clone();
+		c.MaxFractionDigits = 1;
+		Assert.Equal("1.234,500", n.FormatDouble(1234.5));
+		Assert.False(n.Equals(c));
+	}
+
 	// The page that the program's own page handler draws for the selected tab, as pixels.
 	string Page()
 	{
