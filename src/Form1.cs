@@ -50,7 +50,7 @@ public class Form1 : System.Windows.Forms.Form
 	internal Label label18;
 	internal Label lblBR30;
 	internal Label label11;
-	internal TextBox StreitGKB;
+	internal TextBox StreitGKG;
 	internal Label label13;
 	internal Label lblGK30;
 	internal Label label17;
@@ -379,7 +379,7 @@ public class Form1 : System.Windows.Forms.Form
 		label17 = new System.Windows.Forms.Label();
 		lblGK30 = new System.Windows.Forms.Label();
 		label13 = new System.Windows.Forms.Label();
-		StreitGKB = new System.Windows.Forms.TextBox();
+		StreitGKG = new System.Windows.Forms.TextBox();
 		label11 = new System.Windows.Forms.Label();
 		tabPage4 = new System.Windows.Forms.TabPage();
 		lblRVG13_cbo2 = new System.Windows.Forms.Label();
@@ -660,7 +660,7 @@ public class Form1 : System.Windows.Forms.Form
 		tabPage3.Controls.Add(label17);
 		tabPage3.Controls.Add(lblGK30);
 		tabPage3.Controls.Add(label13);
-		tabPage3.Controls.Add(StreitGKB);
+		tabPage3.Controls.Add(StreitGKG);
 		tabPage3.Controls.Add(label11);
 		tabPage3.Location = new System.Drawing.Point(4, 22);
 		tabPage3.Name = "tabPage3";
@@ -766,17 +766,17 @@ public class Form1 : System.Windows.Forms.Form
 		label13.TabIndex = 2;
 		label13.Text = "30/10 Gebühr  ";
 		//
-		//StreitGKB
+		//StreitGKG
 		//
-		StreitGKB.AcceptsReturn = true;
-		StreitGKB.Location = new System.Drawing.Point(224, 17);
-		StreitGKB.MaxLength = 0;
-		StreitGKB.Name = "StreitGKB";
-		StreitGKB.Size = new System.Drawing.Size(160, 20);
-		StreitGKB.TabIndex = 0;
-		StreitGKB.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-		StreitGKB.TextChanged += new System.EventHandler(this.StreitGKG_textChanged);
-		StreitGKB.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Geschäftswert_keyUp);
+		StreitGKG.AcceptsReturn = true;
+		StreitGKG.Location = new System.Drawing.Point(224, 17);
+		StreitGKG.MaxLength = 0;
+		StreitGKG.Name = "StreitGKG";
+		StreitGKG.Size = new System.Drawing.Size(160, 20);
+		StreitGKG.TabIndex = 0;
+		StreitGKG.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+		StreitGKG.TextChanged += new System.EventHandler(this.StreitGKG_textChanged);
+		StreitGKG.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Geschäftswert_keyUp);
 		//
 		//label11
 		//
@@ -1542,7 +1542,7 @@ public class Form1 : System.Windows.Forms.Form
 	{
 		try
 		{
-			string strStreitwert = StreitGKB.Text;
+			string strStreitwert = StreitGKG.Text;
 			if (strStreitwert.Length < 14)
 			{
 				strStreitwert = strStreitwert.Replace('.',',');
@@ -2116,7 +2116,7 @@ public class Form1 : System.Windows.Forms.Form
 
 					oString = "Streitwert: ";
 					oGraphics.DrawString(oString, oFont, oBrush, lwert, Y);
-					dblwert = Double.Parse(StreitGKB.Text.Replace('.',','));
+					dblwert = Double.Parse(StreitGKG.Text.Replace('.',','));
 					oString = string.Format("{0:c}",dblwert);
 					oSize = oGraphics.MeasureString(oString, oFont);
 					oFloat = pagewidth - oSize.Width;

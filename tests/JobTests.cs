@@ -50,9 +50,9 @@ public class JobTests : IDisposable
 	[Fact]
 	public void GKG_shows_the_25_10_fee()
 	{
-		f.StreitGKB.Text = "1000";
+		f.StreitGKG.Text = "1000";
 		Assert.Equal("137,50 €", f.lblGK25.Text);
-		f.StreitGKB.Text = "3000";
+		f.StreitGKG.Text = "3000";
 		Assert.Equal("222,50 €", f.lblGK25.Text);
 	}
 
@@ -91,7 +91,7 @@ public class JobTests : IDisposable
 		f.Geschäftswert.Text = "1000";
 		Assert.Equal("10,00 €", f.lblViertelGebühr.Text);
 		f.Tab1.SelectedIndex = 1;
-		f.StreitGKB.Text = "600000";
+		f.StreitGKG.Text = "600000";
 		Assert.Equal("8.140,00 €", f.lblGK25.Text);
 		f.Tab1.SelectedIndex = 3;
 		f.GegWertRVG49.Text = "3000";
@@ -103,7 +103,7 @@ public class JobTests : IDisposable
 	[Fact]
 	public void Every_tab_rejects_text_and_too_long_input()
 	{
-		var fields = new[] { f.Geschäftswert, f.StreitGKB, f.GegWertRVG13, f.GegWertRVG49, f.StreitBRAGO };
+		var fields = new[] { f.Geschäftswert, f.StreitGKG, f.GegWertRVG13, f.GegWertRVG49, f.StreitBRAGO };
 		var labels = new[] { f.lblViertelGebühr, f.lblGK25, f.lblRVG13_03, f.lblRVG49_03, f.lblBR3von13 };
 		for (int i = 0; i < 5; i++)
 		{
@@ -118,7 +118,7 @@ public class JobTests : IDisposable
 	[Fact]
 	public void Picking_a_multiple_recomputes_the_tab()
 	{
-		var fields = new[] { f.StreitGKB, f.GegWertRVG13, f.GegWertRVG49 };
+		var fields = new[] { f.StreitGKG, f.GegWertRVG13, f.GegWertRVG49 };
 		var combos = new[] { f.cbo_GKG, f.cboRVG13_1, f.cboRVG49_1 };
 		var labels = new[] { f.lblGK25, f.lblRVG13_03, f.lblRVG49_03 };
 		var comboLabels = new[] { f.lblGKGcom, f.lblRVG13_cbo1, f.lblRVG49_cbo1 };
@@ -185,7 +185,7 @@ public class JobTests : IDisposable
 	{
 		string dir = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
 		DateTime start = DateTime.Now.AddSeconds(-1);
-		f.StreitGKB.Text = "1000";
+		f.StreitGKG.Text = "1000";
 		Ui.OnDialog(() => Ui.Click(f, 3), d => d.AcceptButton.PerformClick());
 		string pdf = null;
 		for (int i = 0; i < 120 && pdf == null; i++)
@@ -207,7 +207,7 @@ public class JobTests : IDisposable
 	[Fact]
 	public void Preview_shows_the_page_in_the_preview_window()
 	{
-		f.StreitGKB.Text = "1000";
+		f.StreitGKG.Text = "1000";
 		PreviewPageInfo[] pages = null;
 		string ink = null;
 		Ui.OnDialog(() => Ui.Click(f, 4), d =>
