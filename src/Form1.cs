@@ -445,7 +445,7 @@ public class Form1 : System.Windows.Forms.Form
 		label6.Size = new System.Drawing.Size(112, 16);
 		label6.TabIndex = 4;
 		label6.Text = "zehntel Gebühr ";
-		lblZehntelGebühr.BackColor = System.Drawing.Color.FromArgb((192), (255), (255));
+		lblZehntelGebühr.BackColor = System.Drawing.Color.FromArgb(192, 255, 255);
 		lblZehntelGebühr.Location = new System.Drawing.Point(224, 192);
 		lblZehntelGebühr.Name = "lblZehntelGebühr";
 		lblZehntelGebühr.Size = new System.Drawing.Size(160, 24);
@@ -464,7 +464,7 @@ public class Form1 : System.Windows.Forms.Form
 		//
 		//lblHalbeGebühr
 		//
-		lblHalbeGebühr.BackColor = System.Drawing.Color.FromArgb((192), (255), (255));
+		lblHalbeGebühr.BackColor = System.Drawing.Color.FromArgb(192, 255, 255);
 		lblHalbeGebühr.Location = new System.Drawing.Point(224, 128);
 		lblHalbeGebühr.Name = "lblHalbeGebühr";
 		lblHalbeGebühr.Size = new System.Drawing.Size(160, 24);
@@ -482,7 +482,7 @@ public class Form1 : System.Windows.Forms.Form
 		//
 		//lblVolleGebühr
 		//
-		lblVolleGebühr.BackColor = System.Drawing.Color.FromArgb((192), (255), (255));
+		lblVolleGebühr.BackColor = System.Drawing.Color.FromArgb(192, 255, 255);
 		lblVolleGebühr.Location = new System.Drawing.Point(224, 96);
 		lblVolleGebühr.Name = "lblVolleGebühr";
 		lblVolleGebühr.Size = new System.Drawing.Size(160, 24);
@@ -492,7 +492,7 @@ public class Form1 : System.Windows.Forms.Form
 		//
 		//lblDoppelteGebühr
 		//
-		lblDoppelteGebühr.BackColor = System.Drawing.Color.FromArgb((192), (255), (255));
+		lblDoppelteGebühr.BackColor = System.Drawing.Color.FromArgb(192, 255, 255);
 		lblDoppelteGebühr.Location = new System.Drawing.Point(224, 64);
 		lblDoppelteGebühr.Name = "lblDoppelteGebühr";
 		lblDoppelteGebühr.Size = new System.Drawing.Size(160, 24);
@@ -514,7 +514,7 @@ public class Form1 : System.Windows.Forms.Form
 		//
 		//lblViertelGebühr
 		//
-		lblViertelGebühr.BackColor = System.Drawing.Color.FromArgb((192), (255), (255));
+		lblViertelGebühr.BackColor = System.Drawing.Color.FromArgb(192, 255, 255);
 		lblViertelGebühr.Location = new System.Drawing.Point(224, 160);
 		lblViertelGebühr.Name = "lblViertelGebühr";
 		lblViertelGebühr.Size = new System.Drawing.Size(160, 24);
@@ -626,7 +626,7 @@ public class Form1 : System.Windows.Forms.Form
 		//
 		//tabPage1
 		//
-		tabPage1.BackColor = System.Drawing.Color.FromArgb((0), (192), (192));
+		tabPage1.BackColor = System.Drawing.Color.FromArgb(0, 192, 192);
 		tabPage1.Controls.Add(lblZehntelGebühr);
 		tabPage1.Controls.Add(label6);
 		tabPage1.Controls.Add(lblViertelGebühr);
@@ -649,7 +649,7 @@ public class Form1 : System.Windows.Forms.Form
 		//
 		//tabPage3
 		//
-		tabPage3.BackColor = System.Drawing.Color.FromArgb((255), (128), (128));
+		tabPage3.BackColor = System.Drawing.Color.FromArgb(255, 128, 128);
 		tabPage3.Controls.Add(lblGKGcom);
 		tabPage3.Controls.Add(cbo_GKG);
 		tabPage3.Controls.Add(lblGK5);
@@ -672,7 +672,7 @@ public class Form1 : System.Windows.Forms.Form
 		//
 		//lblGKGcom
 		//
-		lblGKGcom.BackColor = System.Drawing.Color.FromArgb((255), (192), (192));
+		lblGKGcom.BackColor = System.Drawing.Color.FromArgb(255, 192, 192);
 		lblGKGcom.Location = new System.Drawing.Point(224, 200);
 		lblGKGcom.Name = "lblGKGcom";
 		lblGKGcom.Size = new System.Drawing.Size(160, 24);
@@ -682,7 +682,7 @@ public class Form1 : System.Windows.Forms.Form
 		//
 		//cbo_GKG
 		//
-		cbo_GKG.BackColor = System.Drawing.Color.FromArgb((255), (192), (192));
+		cbo_GKG.BackColor = System.Drawing.Color.FromArgb(255, 192, 192);
 		cbo_GKG.ForeColor = System.Drawing.SystemColors.WindowText;
 		//
 		//ComboBox items
@@ -696,7 +696,7 @@ public class Form1 : System.Windows.Forms.Form
 		//
 		//lblGK5
 		//
-		lblGK5.BackColor = System.Drawing.Color.FromArgb((255), (192), (192));
+		lblGK5.BackColor = System.Drawing.Color.FromArgb(255, 192, 192);
 		lblGK5.Location = new System.Drawing.Point(224, 160);
 		lblGK5.Name = "lblGK5";
 		lblGK5.Size = new System.Drawing.Size(160, 24);
@@ -714,7 +714,7 @@ public class Form1 : System.Windows.Forms.Form
 		//
 		//lblGK10
 		//
-		lblGK10.BackColor = System.Drawing.Color.FromArgb((255), (192), (192));
+		lblGK10.BackColor = System.Drawing.Color.FromArgb(255, 192, 192);
 		lblGK10.Location = new System.Drawing.Point(224, 129);
 		lblGK10.Name = "lblGK10";
 		lblGK10.Size = new System.Drawing.Size(160, 24);
@@ -732,7 +732,7 @@ public class Form1 : System.Windows.Forms.Form
 		//
 		//lblGK25
 		//
-		lblGK25.BackColor = System.Drawing.Color.FromArgb((255), (192), (192));
+		lblGK25.BackColor = System.Drawing.Color.FromArgb(255, 192, 192);
 		lblGK25.Location = new System.Drawing.Point(224, 97);
 		lblGK25.Name = "lblGK25";
 		lblGK25.Size = new System.Drawing.Size(160, 24);
@@ -750,7 +750,7 @@ public class Form1 : System.Windows.Forms.Form
 		//
 		//lblGK30
 		//
-		lblGK30.BackColor = System.Drawing.Color.FromArgb((255), (192), (192));
+		lblGK30.BackColor = System.Drawing.Color.FromArgb(255, 192, 192);
 		lblGK30.Location = new System.Drawing.Point(224, 65);
 		lblGK30.Name = "lblGK30";
 		lblGK30.Size = new System.Drawing.Size(160, 24);
@@ -788,7 +788,7 @@ public class Form1 : System.Windows.Forms.Form
 		//
 		//tabPage4
 		//
-		tabPage4.BackColor = System.Drawing.Color.FromArgb((128), (128), (255));
+		tabPage4.BackColor = System.Drawing.Color.FromArgb(128, 128, 255);
 		tabPage4.Controls.Add(lblRVG13_cbo2);
 		tabPage4.Controls.Add(cboRVG13_2);
 		tabPage4.Controls.Add(lblRVG13_cbo1);
@@ -813,7 +813,7 @@ public class Form1 : System.Windows.Forms.Form
 		//
 		//lblRVG13_cbo2
 		//
-		lblRVG13_cbo2.BackColor = System.Drawing.Color.FromArgb((192), (192), (255));
+		lblRVG13_cbo2.BackColor = System.Drawing.Color.FromArgb(192, 192, 255);
 		lblRVG13_cbo2.Location = new System.Drawing.Point(216, 232);
 		lblRVG13_cbo2.Name = "lblRVG13_cbo2";
 		lblRVG13_cbo2.Size = new System.Drawing.Size(160, 24);
@@ -823,7 +823,7 @@ public class Form1 : System.Windows.Forms.Form
 		//
 		//cboRVG13_2
 		//
-		cboRVG13_2.BackColor = System.Drawing.Color.FromArgb((192), (192), (255));
+		cboRVG13_2.BackColor = System.Drawing.Color.FromArgb(192, 192, 255);
 		//
 		//ComboBox items
 		//
@@ -836,7 +836,7 @@ public class Form1 : System.Windows.Forms.Form
 		//
 		//lblRVG13_cbo1
 		//
-		lblRVG13_cbo1.BackColor = System.Drawing.Color.FromArgb((192), (192), (255));
+		lblRVG13_cbo1.BackColor = System.Drawing.Color.FromArgb(192, 192, 255);
 		lblRVG13_cbo1.Location = new System.Drawing.Point(216, 200);
 		lblRVG13_cbo1.Name = "lblRVG13_cbo1";
 		lblRVG13_cbo1.Size = new System.Drawing.Size(160, 24);
@@ -846,7 +846,7 @@ public class Form1 : System.Windows.Forms.Form
 		//
 		//cboRVG13_1
 		//
-		cboRVG13_1.BackColor = System.Drawing.Color.FromArgb((192), (192), (255));
+		cboRVG13_1.BackColor = System.Drawing.Color.FromArgb(192, 192, 255);
 		//
 		//ComboBox items
 		//
@@ -859,7 +859,7 @@ public class Form1 : System.Windows.Forms.Form
 		//
 		//lblRVG13_03
 		//
-		lblRVG13_03.BackColor = System.Drawing.Color.FromArgb((192), (192), (255));
+		lblRVG13_03.BackColor = System.Drawing.Color.FromArgb(192, 192, 255);
 		lblRVG13_03.Location = new System.Drawing.Point(216, 168);
 		lblRVG13_03.Name = "lblRVG13_03";
 		lblRVG13_03.Size = new System.Drawing.Size(160, 24);
@@ -877,7 +877,7 @@ public class Form1 : System.Windows.Forms.Form
 		//
 		//lblRVG13_04
 		//
-		lblRVG13_04.BackColor = System.Drawing.Color.FromArgb((192), (192), (255));
+		lblRVG13_04.BackColor = System.Drawing.Color.FromArgb(192, 192, 255);
 		lblRVG13_04.Location = new System.Drawing.Point(216, 136);
 		lblRVG13_04.Name = "lblRVG13_04";
 		lblRVG13_04.Size = new System.Drawing.Size(160, 24);
@@ -895,7 +895,7 @@ public class Form1 : System.Windows.Forms.Form
 		//
 		//lblRVG13_10
 		//
-		lblRVG13_10.BackColor = System.Drawing.Color.FromArgb((192), (192), (255));
+		lblRVG13_10.BackColor = System.Drawing.Color.FromArgb(192, 192, 255);
 		lblRVG13_10.Location = new System.Drawing.Point(216, 104);
 		lblRVG13_10.Name = "lblRVG13_10";
 		lblRVG13_10.Size = new System.Drawing.Size(160, 24);
@@ -913,7 +913,7 @@ public class Form1 : System.Windows.Forms.Form
 		//
 		//lblRVG13_15
 		//
-		lblRVG13_15.BackColor = System.Drawing.Color.FromArgb((192), (192), (255));
+		lblRVG13_15.BackColor = System.Drawing.Color.FromArgb(192, 192, 255);
 		lblRVG13_15.Location = new System.Drawing.Point(216, 72);
 		lblRVG13_15.Name = "lblRVG13_15";
 		lblRVG13_15.Size = new System.Drawing.Size(160, 24);
@@ -951,7 +951,7 @@ public class Form1 : System.Windows.Forms.Form
 		//
 		//tabPage5
 		//
-		tabPage5.BackColor = System.Drawing.Color.FromArgb((255), (128), (255));
+		tabPage5.BackColor = System.Drawing.Color.FromArgb(255, 128, 255);
 		tabPage5.Controls.Add(lblRVG49_cbo2);
 		tabPage5.Controls.Add(cboRVG49_2);
 		tabPage5.Controls.Add(lblRVG49_cbo1);
@@ -976,7 +976,7 @@ public class Form1 : System.Windows.Forms.Form
 		//
 		//lblRVG49_cbo2
 		//
-		lblRVG49_cbo2.BackColor = System.Drawing.Color.FromArgb((255), (192), (255));
+		lblRVG49_cbo2.BackColor = System.Drawing.Color.FromArgb(255, 192, 255);
 		lblRVG49_cbo2.Location = new System.Drawing.Point(216, 224);
 		lblRVG49_cbo2.Name = "lblRVG49_cbo2";
 		lblRVG49_cbo2.Size = new System.Drawing.Size(160, 24);
@@ -986,7 +986,7 @@ public class Form1 : System.Windows.Forms.Form
 		//
 		//cboRVG49_2
 		//
-		cboRVG49_2.BackColor = System.Drawing.Color.FromArgb((255), (192), (255));
+		cboRVG49_2.BackColor = System.Drawing.Color.FromArgb(255, 192, 255);
 		//
 		//ComboBox items
 		//
@@ -999,7 +999,7 @@ public class Form1 : System.Windows.Forms.Form
 		//
 		//lblRVG49_cbo1
 		//
-		lblRVG49_cbo1.BackColor = System.Drawing.Color.FromArgb((255), (192), (255));
+		lblRVG49_cbo1.BackColor = System.Drawing.Color.FromArgb(255, 192, 255);
 		lblRVG49_cbo1.Location = new System.Drawing.Point(216, 192);
 		lblRVG49_cbo1.Name = "lblRVG49_cbo1";
 		lblRVG49_cbo1.Size = new System.Drawing.Size(160, 24);
@@ -1009,7 +1009,7 @@ public class Form1 : System.Windows.Forms.Form
 		//
 		//cboRVG49_1
 		//
-		cboRVG49_1.BackColor = System.Drawing.Color.FromArgb((255), (192), (255));
+		cboRVG49_1.BackColor = System.Drawing.Color.FromArgb(255, 192, 255);
 		//
 		//ComboBox items
 		//
@@ -1022,7 +1022,7 @@ public class Form1 : System.Windows.Forms.Form
 		//
 		//lblRVG49_03
 		//
-		lblRVG49_03.BackColor = System.Drawing.Color.FromArgb((255), (192), (255));
+		lblRVG49_03.BackColor = System.Drawing.Color.FromArgb(255, 192, 255);
 		lblRVG49_03.Location = new System.Drawing.Point(216, 160);
 		lblRVG49_03.Name = "lblRVG49_03";
 		lblRVG49_03.Size = new System.Drawing.Size(160, 24);
@@ -1060,7 +1060,7 @@ public class Form1 : System.Windows.Forms.Form
 		//
 		//lblRVG49_15
 		//
-		lblRVG49_15.BackColor = System.Drawing.Color.FromArgb((255), (192), (255));
+		lblRVG49_15.BackColor = System.Drawing.Color.FromArgb(255, 192, 255);
 		lblRVG49_15.Location = new System.Drawing.Point(216, 64);
 		lblRVG49_15.Name = "lblRVG49_15";
 		lblRVG49_15.Size = new System.Drawing.Size(160, 24);
@@ -1078,7 +1078,7 @@ public class Form1 : System.Windows.Forms.Form
 		//
 		//lblRVG49_10
 		//
-		lblRVG49_10.BackColor = System.Drawing.Color.FromArgb((255), (192), (255));
+		lblRVG49_10.BackColor = System.Drawing.Color.FromArgb(255, 192, 255);
 		lblRVG49_10.Location = new System.Drawing.Point(216, 96);
 		lblRVG49_10.Name = "lblRVG49_10";
 		lblRVG49_10.Size = new System.Drawing.Size(160, 24);
@@ -1096,7 +1096,7 @@ public class Form1 : System.Windows.Forms.Form
 		//
 		//lblRVG49_04
 		//
-		lblRVG49_04.BackColor = System.Drawing.Color.FromArgb((255), (192), (255));
+		lblRVG49_04.BackColor = System.Drawing.Color.FromArgb(255, 192, 255);
 		lblRVG49_04.Location = new System.Drawing.Point(216, 128);
 		lblRVG49_04.Name = "lblRVG49_04";
 		lblRVG49_04.Size = new System.Drawing.Size(160, 24);
@@ -1114,7 +1114,7 @@ public class Form1 : System.Windows.Forms.Form
 		//
 		//tabPage2
 		//
-		tabPage2.BackColor = System.Drawing.Color.FromArgb((255), (192), (128));
+		tabPage2.BackColor = System.Drawing.Color.FromArgb(255, 192, 128);
 		tabPage2.Controls.Add(label25);
 		tabPage2.Controls.Add(lblBR3von13);
 		tabPage2.Controls.Add(label15);
@@ -1149,7 +1149,7 @@ public class Form1 : System.Windows.Forms.Form
 		//
 		//lblBR3von13
 		//
-		lblBR3von13.BackColor = System.Drawing.Color.FromArgb((255), (224), (192));
+		lblBR3von13.BackColor = System.Drawing.Color.FromArgb(255, 224, 192);
 		lblBR3von13.Location = new System.Drawing.Point(224, 96);
 		lblBR3von13.Name = "lblBR3von13";
 		lblBR3von13.Size = new System.Drawing.Size(160, 24);
@@ -1167,7 +1167,7 @@ public class Form1 : System.Windows.Forms.Form
 		//
 		//lblBR30
 		//
-		lblBR30.BackColor = System.Drawing.Color.FromArgb((255), (224), (192));
+		lblBR30.BackColor = System.Drawing.Color.FromArgb(255, 224, 192);
 		lblBR30.Location = new System.Drawing.Point(224, 224);
 		lblBR30.Name = "lblBR30";
 		lblBR30.Size = new System.Drawing.Size(160, 24);
@@ -1186,7 +1186,7 @@ public class Form1 : System.Windows.Forms.Form
 		//
 		//lblBR50
 		//
-		lblBR50.BackColor = System.Drawing.Color.FromArgb((255), (224), (192));
+		lblBR50.BackColor = System.Drawing.Color.FromArgb(255, 224, 192);
 		lblBR50.Location = new System.Drawing.Point(224, 192);
 		lblBR50.Name = "lblBR50";
 		lblBR50.Size = new System.Drawing.Size(160, 24);
@@ -1204,7 +1204,7 @@ public class Form1 : System.Windows.Forms.Form
 		//
 		//lblBR75
 		//
-		lblBR75.BackColor = System.Drawing.Color.FromArgb((255), (224), (192));
+		lblBR75.BackColor = System.Drawing.Color.FromArgb(255, 224, 192);
 		lblBR75.Location = new System.Drawing.Point(224, 160);
 		lblBR75.Name = "lblBR75";
 		lblBR75.Size = new System.Drawing.Size(160, 24);
@@ -1222,7 +1222,7 @@ public class Form1 : System.Windows.Forms.Form
 		//
 		//lblBR100
 		//
-		lblBR100.BackColor = System.Drawing.Color.FromArgb((255), (224), (192));
+		lblBR100.BackColor = System.Drawing.Color.FromArgb(255, 224, 192);
 		lblBR100.Location = new System.Drawing.Point(224, 128);
 		lblBR100.Name = "lblBR100";
 		lblBR100.Size = new System.Drawing.Size(160, 24);
@@ -1240,7 +1240,7 @@ public class Form1 : System.Windows.Forms.Form
 		//
 		//lblBR130
 		//
-		lblBR130.BackColor = System.Drawing.Color.FromArgb((255), (224), (192));
+		lblBR130.BackColor = System.Drawing.Color.FromArgb(255, 224, 192);
 		lblBR130.Location = new System.Drawing.Point(224, 64);
 		lblBR130.Name = "lblBR130";
 		lblBR130.Size = new System.Drawing.Size(160, 24);
@@ -1762,7 +1762,7 @@ public class Form1 : System.Windows.Forms.Form
 		// "keine Zahl" text.
 		for(int i = 1;i < 7; i++)
 		{
-			dblGeprüfteZahl = (double)(Tabelle[i][0]);
+			dblGeprüfteZahl = Tabelle[i][0];
 			dblWertBisheriger = Tabelle[i - 1][0];
 			// Each table row is {upper bound of the band, step width, fee added per started step}.
 			// Bands are walked from row 1, and every band below the value adds its whole span
@@ -1815,7 +1815,7 @@ public class Form1 : System.Windows.Forms.Form
 		// throws here.
 		for (int i = 1; i < 9; i++)
 		{
-			dblGeprüfteZahl = (double)(Tabelle[i][0]);
+			dblGeprüfteZahl = Tabelle[i][0];
 			dblWertBisheriger = Tabelle[i - 1][0];
 			if (dblGeschäftswert <= Tabelle[i][0])
 			{
@@ -1853,7 +1853,7 @@ public class Form1 : System.Windows.Forms.Form
 		bool Berechnung = false;
 		for(int i = 1;i < 9; i++)
 		{
-			dblGeprüfteZahl = (double)(Tabelle[i][0]);
+			dblGeprüfteZahl = Tabelle[i][0];
 			dblWertBisheriger = Tabelle[i - 1][0];
 			if (dblGeschäftswert <= Tabelle[i][0])
 			{
@@ -1892,7 +1892,7 @@ public class Form1 : System.Windows.Forms.Form
 		bool Berechnung = false;
 		for (int i = 1; i < 9; i++)
 		{
-			dblGeprüfteZahl = (double)(Tabelle[i][0]);
+			dblGeprüfteZahl = Tabelle[i][0];
 			dblWertBisheriger = Tabelle[i - 1][0];
 			if (dblGeschäftswert <= Tabelle[i][0])
 			{
@@ -1930,7 +1930,7 @@ public class Form1 : System.Windows.Forms.Form
 		bool Berechnung = false;
 		for(int i = 1;i < 9; i++)
 		{
-			dblGeprüfteZahl = (double)(Tabelle[i][0]);
+			dblGeprüfteZahl = Tabelle[i][0];
 			dblWertBisheriger = Tabelle[i - 1][0];
 			if (dblGeschäftswert <= Tabelle[i][0])
 			{
