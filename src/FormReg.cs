@@ -126,7 +126,7 @@ public class FormReg : Form
 		this.SuspendLayout();
 		this.Text = "JurKosten Registrierung";
 		this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
-		this.FormBorderStyle = SupportClass.MapFormBorder(3);
+		this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
 		this.ClientSize = new System.Drawing.Size(367, 178);
 		this.MaximizeBox = false;
 		this.MinimizeBox = false;
@@ -188,8 +188,7 @@ public class FormReg : Form
 		this.button2.Visible = false;
 		this.button2.Click += new System.EventHandler(this.button2_click);
 		//Add the control(s) to the form
-		System.Windows.Forms.Control[] tempControls22 = new System.Windows.Forms.Control[]{this.button2, this.button1, this.btnCancel, this.btnOK, this.label3, this.label2, this.label1, this.edPasswort, this.edName, this.edFirma};
-		this.Controls.AddRange(tempControls22);
+		this.Controls.AddRange(new System.Windows.Forms.Control[]{this.button2, this.button1, this.btnCancel, this.btnOK, this.label3, this.label2, this.label1, this.edPasswort, this.edName, this.edFirma});
 		this.ResumeLayout(false);
 	}
 	
